@@ -1,5 +1,5 @@
 // The library's example: creates or updates two leads on the lead server at the address given as
-// the first argument, then reads them back.
+// the first argument, reads them back and prints the statistics of their team.
 using Grpc.Net.Client;
 using Tellalio.App.Lead.Protobuf;
 
@@ -29,3 +29,7 @@ foreach (var lead in read.Leads)
 
 var found = leads.SearchLeadIds(new SearchLeadIdsRequest { TenantId = tenantId, TeamId = teamId, Field = "name", Keyword = "bob" });
 Console.WriteLine($"Leads whose name contains \"bob\": {string.Join(", ", found.LeadIds)}");
+
+var statistics = new LeadStatisticGrpcService.LeadStatisticGrpcServiceClient(channel);
+var counts = statistics.GetLeadStatistic(new GetLeadStatisticRequest { TenantId = tenantId, TeamId = teamId });
+Console.WriteLine($"Team {teamId}: {counts.VisitorsNum} visitors, {counts.LeadsNum} leads, {counts.MQLsNum} MQLs");

@@ -20,6 +20,7 @@ namespace LeadServer
             builder.Services.AddSingleton<Store>();
             var app = builder.Build();
             app.MapGrpcService<LeadService>();
+            app.MapGrpcService<LeadStatisticService>();
             return app;
         }
 
