@@ -47,7 +47,7 @@ public class MessageTests
             merged.MergeFrom(m);
             Assert.Equal(m, merged);
             Assert.Equal(m, m.Clone());
-            Assert.Contains("\"", JsonFormatter.Default.Format(parsed));
+            Assert.Equal(parsed, JsonParser.Default.Parse(JsonFormatter.Default.Format(parsed), d));
             Assert.Equal(JsonFormatter.ToDiagnosticString(parsed), parsed.ToString());
         }
     }
