@@ -155,8 +155,6 @@ public class LeadService(Store s)
             await w.WriteAsync(l);
     }
 
-    IEnumerable<string> IdsInTag(Team t, long tag, string key) => s.InTag(t, tag).Select(l => l.Get(key)).Where(v => v != "");
-
     public virtual Task<Empty> AddTagLeads(AddTagLeadsRequest r, ServerCallContext c) => s.Done(() =>
     {
         var tag = r.Tag.Id != 0 ? r.Tag.Id : s.TagNamed((r.TenantId, r.TeamId), r.Tag.Name);
@@ -189,10 +187,10 @@ public class LeadService(Store s)
         new GetLeadIdsInTagsResponse { LeadIds = { s.In((r.TenantId, r.TeamId)).Where(l => l.TagIds.Intersect(r.TagIds).Any()).Select(l => l.Id).Order() } });
 
     public virtual Task<GetOpenIdsInTagResponse> GetOpenIdsInTag(GetOpenIdsInTagRequest r, ServerCallContext c) =>
-        s.Do(() => new GetOpenIdsInTagResponse { OpenIds = { IdsInTag((r.TenantId, r.TeamId), r.TagId, "wechatOpenId") } });
+        s.Do(() => new GetOpenIdsInTagResponse { OpenIds = { Store.Values(s.InTag((r.TenantId, r.TeamId), r.TagId), "wechatOpenId") } });
 
     public virtual Task<GetUnionIdsInTagResponse> GetUnionIdsInTag(GetUnionIdsInTagRequest r, ServerCallContext c) =>
-        s.Do(() => new GetUnionIdsInTagResponse { UnionIds = { IdsInTag((r.TenantId, r.TeamId), r.TagId, "wechatUnionId") } });
+        s.Do(() => new GetUnionIdsInTagResponse { UnionIds = { Store.Values(s.InTag((r.TenantId, r.TeamId), r.TagId), "wechatUnionId") } });
 
     static IEnumerable<Field> StandardFields() => Store.Standard.Select(n => new Field { Name = n, DisplayName = n, Type = "string" });
 

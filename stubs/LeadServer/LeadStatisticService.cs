@@ -12,8 +12,11 @@ public class LeadStatisticService(Store s)
     static (int Visitors, int Leads, int MQLs) Count(IEnumerable<Lead> ls) => (ls.Count(), ls.Count(l => l.IsLead), ls.Count(l => l.IsMQL));
     static (int Cold, int Warm, int Hot) Activity(IEnumerable<Lead> ls) =>
         (ls.Count(l => l.ActiveScores < 30), ls.Count(l => l.ActiveScores is >= 30 and < 60), ls.Count(l => l.ActiveScores >= 60));
-    static IEnumerable<string> OpenIds(IEnumerable<Lead> ls) => ls.Select(l => l.Get("wechatOpenId")).Where(o => o != "");
     IEnumerable<Lead> Fans(Team t) => s.In(t).Where(l => l.Get("wechatOpenId") != "");
+
+    // Each of the team's tags, with its leads and the visitors, leads and MQLs among them.
+    IEnumerable<(long Id, string Name, (int Visitors, int Leads, int MQLs) Counts, List<Lead> Tagged)> Tags(Team t) =>
+        s.TagsOf(t).Select(x => { var ls = s.InTag(t, x.Id).ToList(); return (x.Id, x.Name, Count(ls), ls); });
 
     public virtual Task<GetLeadStatisticResponse> GetLeadStatistic(GetLeadStatisticRequest r, ServerCallContext c) => s.Do(() =>
     {
@@ -53,11 +56,10 @@ public class LeadStatisticService(Store s)
         {
             Statistics =
             {
-                s.TagsOf((r.TenantId, r.TeamId)).Select(x =>
+                Tags((r.TenantId, r.TeamId)).Select(x => new TagStatistic
                 {
-                    var ls = s.InTag(x.Team, x.Id).ToList();
-                    var (visitors, leads, mqls) = Count(ls);
-                    return new TagStatistic { TagId = x.Id, TagName = x.Name, VisitorsNum = visitors, LeadsNum = leads, MQLsNum = mqls, OpenIds = { OpenIds(ls) } };
+                    TagId = x.Id, TagName = x.Name, VisitorsNum = x.Counts.Visitors, LeadsNum = x.Counts.Leads, MQLsNum = x.Counts.MQLs,
+                    OpenIds = { Store.Values(x.Tagged, "wechatOpenId") },
                 })
             },
         });
@@ -70,14 +72,10 @@ public class LeadStatisticService(Store s)
         {
             Statistics =
             {
-                s.TagsOf((r.TenantId, r.TeamId)).Select(x =>
+                Tags((r.TenantId, r.TeamId)).Select(x => new TagRecordStatistic
                 {
-                    var (visitors, leads, mqls) = Count(s.InTag(x.Team, x.Id).ToList());
-                    return new TagRecordStatistic
-                    {
-                        TagId = x.Id, TagName = x.Name, VisitorsNum = visitors, LeadsNum = leads, MQLsNum = mqls,
-                        AttachOpenIds = { Events(x.Id, true) }, DetachOpenIds = { Events(x.Id, false) },
-                    };
+                    TagId = x.Id, TagName = x.Name, VisitorsNum = x.Counts.Visitors, LeadsNum = x.Counts.Leads, MQLsNum = x.Counts.MQLs,
+                    AttachOpenIds = { Events(x.Id, true) }, DetachOpenIds = { Events(x.Id, false) },
                 })
             },
         };
@@ -87,7 +85,7 @@ public class LeadStatisticService(Store s)
         s.Do(() => new GetTaggedFansNumResponse { TaggedFansNum = Fans((r.TenantId, r.TeamId)).Count(l => l.TagIds.Count > 0) });
 
     public virtual Task<GetTaggedFansResponse> GetTaggedFans(GetTaggedFansRequest r, ServerCallContext c) =>
-        s.Do(() => new GetTaggedFansResponse { OpenIds = { OpenIds(Fans((r.TenantId, r.TeamId)).Where(l => l.TagIds.Count > 0)) } });
+        s.Do(() => new GetTaggedFansResponse { OpenIds = { Store.Values(Fans((r.TenantId, r.TeamId)).Where(l => l.TagIds.Count > 0), "wechatOpenId") } });
 
     public virtual Task<GetLeadSourceStatisticsResponse> GetLeadSourceStatistics(GetLeadSourceStatisticsRequest r, ServerCallContext c) => s.Do(() =>
         new GetLeadSourceStatisticsResponse

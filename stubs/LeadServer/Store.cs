@@ -36,7 +36,7 @@ public class Store
     public readonly List<Lead> Leads = [];
     public readonly List<(long Id, Team Team, string Name)> Tags = [];
     public readonly List<(long Tag, Timestamp Time, string OpenId, bool Attach)> TagEvents = [];
-    public readonly Dictionary<Team, List<string>> CustomFields = [];
+    readonly Dictionary<Team, List<string>> customFields = [];
     public readonly HashSet<Team> Scoring = [];
     public readonly List<(Team Team, CaseEvent Event)> Cases = [];
 
@@ -52,6 +52,7 @@ public class Store
     public IEnumerable<Lead> Pick(Team t, IEnumerable<long> ids) => In(t).Where(l => ids.Contains(l.Id));
     public IEnumerable<Lead> With(Team t, string key, IEnumerable<string> values) => In(t).Where(l => l.Get(key) != "" && values.Contains(l.Get(key)));
     public IEnumerable<Lead> InTag(Team t, long tag) => In(t).Where(l => l.TagIds.Contains(tag));
+    public static IEnumerable<string> Values(IEnumerable<Lead> ls, string key) => ls.Select(l => l.Get(key)).Where(v => v != "");
     public Lead? Find(Team t, long id) => Pick(t, [id]).FirstOrDefault();
     public Lead? ByOpenId(Team t, string openId) => Match(t, ["", openId, "", "", ""]);
 
@@ -86,7 +87,7 @@ public class Store
         l.UpdateTime = Now();
     }
 
-    public List<string> Custom(Team t) => CustomFields.TryGetValue(t, out var c) ? c : CustomFields[t] = [];
+    public List<string> Custom(Team t) => customFields.TryGetValue(t, out var c) ? c : customFields[t] = [];
 
     public void Origin(Lead l, Source? source, long? originalSource, string originalCampaign)
     {
