@@ -27,8 +27,8 @@ public class LeadStatisticService(Store s)
     public virtual Task<GetLeadNumResponse> GetLeadNum(GetLeadNumRequest r, ServerCallContext c) => s.Do(() => new GetLeadNumResponse
     {
         Num = s.In((r.TenantId, r.TeamId), r.From, r.To).Count(l => (r.IsLead == null || l.IsLead == r.IsLead)
-            && (r.OriginalCampaigns.Count == 0 || r.OriginalCampaigns.Contains(l.OriginalSource ?? 0))
-            && (!l.IsLead || r.LeadOriginalCampaigns.Count == 0 || r.LeadOriginalCampaigns.Contains(l.OriginalSource ?? 0))),
+            && (r.OriginalCampaigns.Count == 0 || r.OriginalCampaigns.Any(x => l.OriginalCampaign == x.ToString()))
+            && (!l.IsLead || r.LeadOriginalCampaigns.Count == 0 || r.LeadOriginalCampaigns.Any(x => l.OriginalCampaign == x.ToString()))),
     });
 
     public virtual Task<GetTransformedFansResponse> GetTransformedFans(GetTransformedFansRequest r, ServerCallContext c) => s.Do(() =>
@@ -96,7 +96,7 @@ public class LeadStatisticService(Store s)
                     new LeadSourceStatistic
                     {
                         SourceType = g.Key.SourceType, SourceId = g.Key.SourceId, Title = g.First().Source!.Title, Remark = g.First().Source!.Remark,
-                        LeadsNum = g.Count(), MQLsNum = g.Count(l => l.IsMQL),
+                        LeadsNum = g.Count(l => l.IsLead), MQLsNum = g.Count(l => l.IsMQL),
                     })
             },
         });

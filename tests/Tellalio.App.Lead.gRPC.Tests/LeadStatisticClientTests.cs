@@ -36,10 +36,10 @@ public class LeadStatisticClientTests(LeadServerFixture server) : IClassFixture<
         var all = statistics.GetLeadStatistic(new() { TenantId = Tenant, TeamId = team });
         Assert.Equal((3, 2, 1), (all.VisitorsNum, all.LeadsNum, all.MQLsNum));
         Assert.Equal(2, statistics.GetLeadNum(new() { TenantId = Tenant, TeamId = team, IsLead = true }).Num);
-        Assert.Equal(2, statistics.GetLeadNum(new() { TenantId = Tenant, TeamId = team, OriginalCampaigns = { 10 } }).Num);
-        Assert.Equal(2, statistics.GetLeadNum(new() { TenantId = Tenant, TeamId = team, LeadOriginalCampaigns = { 11 } }).Num);
+        Assert.Equal(1, statistics.GetLeadNum(new() { TenantId = Tenant, TeamId = team, OriginalCampaigns = { 7 } }).Num);
+        Assert.Equal(2, statistics.GetLeadNum(new() { TenantId = Tenant, TeamId = team, LeadOriginalCampaigns = { 7 } }).Num);
 
-        Assert.Equal([("form", 1L, "Fair", 2, 0), ("ad", 2L, "Ad", 1, 1)], statistics.GetLeadSourceStatistics(new() { TenantId = Tenant, TeamId = team })
+        Assert.Equal([("form", 1L, "Fair", 1, 0), ("ad", 2L, "Ad", 1, 1)], statistics.GetLeadSourceStatistics(new() { TenantId = Tenant, TeamId = team })
             .Statistics.Select(x => (x.SourceType, x.SourceId ?? 0, x.Title, x.LeadsNum, x.MQLsNum)));
         var origin = statistics.GetLeadOriginalSourceStatistics(new() { TenantId = Tenant, TeamId = team });
         Assert.Equal((2, 1, 1, 1), (origin.Visitors[10], origin.Leads[10], origin.Visitors[11], origin.Leads[11]));
