@@ -301,7 +301,7 @@ namespace Tellalio.App.Lead.Protobuf {
       if (other.OriginalCampaign.Length != 0) {
         OriginalCampaign = other.OriginalCampaign;
       }
-      properties_.Add(other.properties_);
+      properties_.MergeFrom(other.properties_);
       tagIds_.Add(other.tagIds_);
       _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
     }

@@ -654,8 +654,9 @@ namespace Tellalio.App.Lead.Protobuf {
       if (other.OriginalCampaign.Length != 0) {
         OriginalCampaign = other.OriginalCampaign;
       }
-      // Entries from other are added to this map rather than replacing it as a whole.
-      properties_.Add(other.properties_);
+      // Entries from other are added to this map rather than replacing it as a whole; a key both
+      // hold takes other's value, as when parsing.
+      properties_.MergeFrom(other.properties_);
       if (other.PropertiesJson.Length != 0) {
         PropertiesJson = other.PropertiesJson;
       }

@@ -515,8 +515,9 @@ namespace Tellalio.App.Lead.Protobuf {
       if (other.OriginalCampaign.Length != 0) {
         OriginalCampaign = other.OriginalCampaign;
       }
-      // Entries from other are added to the existing map; the map is never replaced.
-      properties_.Add(other.properties_);
+      // Entries from other are added to the existing map, a key both hold taking other's value; the
+      // map is never replaced.
+      properties_.MergeFrom(other.properties_);
       if (other.PropertiesJson.Length != 0) {
         PropertiesJson = other.PropertiesJson;
       }

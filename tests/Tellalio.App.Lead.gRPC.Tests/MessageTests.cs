@@ -41,11 +41,15 @@ public class MessageTests
         {
             Assert.Same(d, d.ClrType.GetProperty("Descriptor")!.GetValue(null));
             dynamic m = Filled(d);
-            IMessage parsed = d.Parser.ParseFrom(((IMessage)m).ToByteArray());
+            var bytes = ((IMessage)m).ToByteArray();
+            IMessage parsed = d.Parser.ParseFrom(bytes);
             Assert.Equal(m, parsed);
             dynamic merged = Activator.CreateInstance(d.ClrType)!;
             merged.MergeFrom(m);
             Assert.Equal(m, merged);
+            // A second merge of the same message reads as the bytes written twice: a map key both hold takes the later value.
+            merged.MergeFrom(m);
+            Assert.Equal(d.Parser.ParseFrom(bytes.Concat(bytes).ToArray()), merged);
             Assert.Equal(m, m.Clone());
             Assert.Equal(parsed, JsonParser.Default.Parse(JsonFormatter.Default.Format(parsed), d));
             Assert.Equal(JsonFormatter.ToDiagnosticString(parsed), parsed.ToString());
