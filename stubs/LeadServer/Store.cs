@@ -125,10 +125,11 @@ public class Store
         Source = l.Source, MQL = Mql(l), CreateTime = l.CreateTime, UpdateTime = l.UpdateTime, ConvertTime = l.ConvertTime,
     };
 
+    // The assignment is copied: the answer is written out after the lock is released, and ResignedReturnMQLs changes it in place.
     public MQL Mql(Lead l) => new()
     {
         LeadId = l.Id, ActiveScores = l.ActiveScores, IsMQL = l.IsMQL, Status = l.IsMQL ? "MQL" : "",
-        Assignment = l.Assignment, BecomingMQLTime = l.BecomingMQLTime,
+        Assignment = l.Assignment?.Clone(), BecomingMQLTime = l.BecomingMQLTime,
     };
 
     public LeadSketch Sketch(Lead l) => new()
