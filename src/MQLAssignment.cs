@@ -365,9 +365,9 @@ namespace Tellalio.App.Lead.Protobuf {
       if (WechatWorkManagerName.Length != 0) hash ^= WechatWorkManagerName.GetHashCode();
       if (WechatWorkAssigneeId.Length != 0) hash ^= WechatWorkAssigneeId.GetHashCode();
       if (WechatWorkAssigneeName.Length != 0) hash ^= WechatWorkAssigneeName.GetHashCode();
-      if (Status != 0) hash ^= Status.GetHashCode();
+      if (Status != global::Tellalio.App.Lead.Protobuf.MQLAssignmentStatus.Unassigned) hash ^= Status.GetHashCode();
       if (ReturnTimes != 0) hash ^= ReturnTimes.GetHashCode();
-      if (ReturnReason != 0) hash ^= ReturnReason.GetHashCode();
+      if (ReturnReason != global::Tellalio.App.Lead.Protobuf.MQLAssignmentReturnReason.None) hash ^= ReturnReason.GetHashCode();
       if (OtherReturnReason.Length != 0) hash ^= OtherReturnReason.GetHashCode();
       if (firstAssignTime_ != null) hash ^= FirstAssignTime.GetHashCode();
       if (acceptTime_ != null) hash ^= AcceptTime.GetHashCode();
@@ -423,7 +423,7 @@ namespace Tellalio.App.Lead.Protobuf {
         output.WriteRawTag(42);
         output.WriteString(WechatWorkAssigneeName);
       }
-      if (Status != 0) {
+      if (Status != global::Tellalio.App.Lead.Protobuf.MQLAssignmentStatus.Unassigned) {
         output.WriteRawTag(48);
         output.WriteEnum((int) Status);
       }
@@ -431,7 +431,7 @@ namespace Tellalio.App.Lead.Protobuf {
         output.WriteRawTag(56);
         output.WriteInt32(ReturnTimes);
       }
-      if (ReturnReason != 0) {
+      if (ReturnReason != global::Tellalio.App.Lead.Protobuf.MQLAssignmentReturnReason.None) {
         output.WriteRawTag(64);
         output.WriteEnum((int) ReturnReason);
       }
@@ -503,13 +503,13 @@ namespace Tellalio.App.Lead.Protobuf {
       if (WechatWorkAssigneeName.Length != 0) {
         size += 1 + pb::CodedOutputStream.ComputeStringSize(WechatWorkAssigneeName);
       }
-      if (Status != 0) {
+      if (Status != global::Tellalio.App.Lead.Protobuf.MQLAssignmentStatus.Unassigned) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) Status);
       }
       if (ReturnTimes != 0) {
         size += 1 + pb::CodedOutputStream.ComputeInt32Size(ReturnTimes);
       }
-      if (ReturnReason != 0) {
+      if (ReturnReason != global::Tellalio.App.Lead.Protobuf.MQLAssignmentReturnReason.None) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) ReturnReason);
       }
       if (OtherReturnReason.Length != 0) {
@@ -569,13 +569,13 @@ namespace Tellalio.App.Lead.Protobuf {
       if (other.WechatWorkAssigneeName.Length != 0) {
         WechatWorkAssigneeName = other.WechatWorkAssigneeName;
       }
-      if (other.Status != 0) {
+      if (other.Status != global::Tellalio.App.Lead.Protobuf.MQLAssignmentStatus.Unassigned) {
         Status = other.Status;
       }
       if (other.ReturnTimes != 0) {
         ReturnTimes = other.ReturnTimes;
       }
-      if (other.ReturnReason != 0) {
+      if (other.ReturnReason != global::Tellalio.App.Lead.Protobuf.MQLAssignmentReturnReason.None) {
         ReturnReason = other.ReturnReason;
       }
       if (other.OtherReturnReason.Length != 0) {
